@@ -9,6 +9,11 @@ namespace Scada.Web.Plugins.PlgMap
     internal partial class PluginInfo : Scada.LibraryInfo
     {
         /// <summary>
+        /// The plugin code.
+        /// </summary>
+        public const string PluginCode = "PlgMap";
+
+        /// <summary>
         /// Gets the plugin code.
         /// </summary>
         public override string Code => PluginCode;
